@@ -2278,4 +2278,1590 @@ namespace GeneXus.Programs {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV42GridStateDynamicFilter ;
    }
 
+   public class cro_microsswwexportcsv__default : DataStoreHelperBase
+   {
+      protected Object[] conditional_P00B92( IGxContext context ,
+                                             String AV130Cro_microsswwds_1_dynamicfiltersselector1 ,
+                                             short AV131Cro_microsswwds_2_dynamicfiltersoperator1 ,
+                                             String AV132Cro_microsswwds_3_tbcountry1 ,
+                                             String AV133Cro_microsswwds_4_mi_type1 ,
+                                             String AV134Cro_microsswwds_5_mi_number1 ,
+                                             String AV135Cro_microsswwds_6_mi_siifolio1 ,
+                                             String AV136Cro_microsswwds_7_mi_hdl1 ,
+                                             String AV137Cro_microsswwds_8_mi_rut1 ,
+                                             String AV138Cro_microsswwds_9_mi_nombres1 ,
+                                             String AV139Cro_microsswwds_10_mi_apellidos1 ,
+                                             String AV140Cro_microsswwds_11_mi_correo1 ,
+                                             String AV141Cro_microsswwds_12_mi_vin1 ,
+                                             short AV142Cro_microsswwds_13_mi_aak1 ,
+                                             short AV143Cro_microsswwds_14_mi_homologado1 ,
+                                             DateTime AV144Cro_microsswwds_15_mi_siifecha1 ,
+                                             DateTime AV145Cro_microsswwds_16_mi_siifecha_to1 ,
+                                             DateTime AV146Cro_microsswwds_17_mi_fechacarga1 ,
+                                             DateTime AV147Cro_microsswwds_18_mi_fechacarga_to1 ,
+                                             String AV148Cro_microsswwds_19_mi_horacarga1 ,
+                                             bool AV149Cro_microsswwds_20_dynamicfiltersenabled2 ,
+                                             String AV150Cro_microsswwds_21_dynamicfiltersselector2 ,
+                                             short AV151Cro_microsswwds_22_dynamicfiltersoperator2 ,
+                                             String AV152Cro_microsswwds_23_tbcountry2 ,
+                                             String AV153Cro_microsswwds_24_mi_type2 ,
+                                             String AV154Cro_microsswwds_25_mi_number2 ,
+                                             String AV155Cro_microsswwds_26_mi_siifolio2 ,
+                                             String AV156Cro_microsswwds_27_mi_hdl2 ,
+                                             String AV157Cro_microsswwds_28_mi_rut2 ,
+                                             String AV158Cro_microsswwds_29_mi_nombres2 ,
+                                             String AV159Cro_microsswwds_30_mi_apellidos2 ,
+                                             String AV160Cro_microsswwds_31_mi_correo2 ,
+                                             String AV161Cro_microsswwds_32_mi_vin2 ,
+                                             short AV162Cro_microsswwds_33_mi_aak2 ,
+                                             short AV163Cro_microsswwds_34_mi_homologado2 ,
+                                             DateTime AV164Cro_microsswwds_35_mi_siifecha2 ,
+                                             DateTime AV165Cro_microsswwds_36_mi_siifecha_to2 ,
+                                             DateTime AV166Cro_microsswwds_37_mi_fechacarga2 ,
+                                             DateTime AV167Cro_microsswwds_38_mi_fechacarga_to2 ,
+                                             String AV168Cro_microsswwds_39_mi_horacarga2 ,
+                                             bool AV169Cro_microsswwds_40_dynamicfiltersenabled3 ,
+                                             String AV170Cro_microsswwds_41_dynamicfiltersselector3 ,
+                                             short AV171Cro_microsswwds_42_dynamicfiltersoperator3 ,
+                                             String AV172Cro_microsswwds_43_tbcountry3 ,
+                                             String AV173Cro_microsswwds_44_mi_type3 ,
+                                             String AV174Cro_microsswwds_45_mi_number3 ,
+                                             String AV175Cro_microsswwds_46_mi_siifolio3 ,
+                                             String AV176Cro_microsswwds_47_mi_hdl3 ,
+                                             String AV177Cro_microsswwds_48_mi_rut3 ,
+                                             String AV178Cro_microsswwds_49_mi_nombres3 ,
+                                             String AV179Cro_microsswwds_50_mi_apellidos3 ,
+                                             String AV180Cro_microsswwds_51_mi_correo3 ,
+                                             String AV181Cro_microsswwds_52_mi_vin3 ,
+                                             short AV182Cro_microsswwds_53_mi_aak3 ,
+                                             short AV183Cro_microsswwds_54_mi_homologado3 ,
+                                             DateTime AV184Cro_microsswwds_55_mi_siifecha3 ,
+                                             DateTime AV185Cro_microsswwds_56_mi_siifecha_to3 ,
+                                             DateTime AV186Cro_microsswwds_57_mi_fechacarga3 ,
+                                             DateTime AV187Cro_microsswwds_58_mi_fechacarga_to3 ,
+                                             String AV188Cro_microsswwds_59_mi_horacarga3 ,
+                                             String AV190Cro_microsswwds_61_tftbcountry_sel ,
+                                             String AV189Cro_microsswwds_60_tftbcountry ,
+                                             String AV192Cro_microsswwds_63_tfmi_type_sel ,
+                                             String AV191Cro_microsswwds_62_tfmi_type ,
+                                             String AV194Cro_microsswwds_65_tfmi_number_sel ,
+                                             String AV193Cro_microsswwds_64_tfmi_number ,
+                                             String AV196Cro_microsswwds_67_tfmi_siifolio_sel ,
+                                             String AV195Cro_microsswwds_66_tfmi_siifolio ,
+                                             String AV198Cro_microsswwds_69_tfmi_hdl_sel ,
+                                             String AV197Cro_microsswwds_68_tfmi_hdl ,
+                                             String AV200Cro_microsswwds_71_tfmi_rut_sel ,
+                                             String AV199Cro_microsswwds_70_tfmi_rut ,
+                                             String AV202Cro_microsswwds_73_tfmi_nombres_sel ,
+                                             String AV201Cro_microsswwds_72_tfmi_nombres ,
+                                             String AV204Cro_microsswwds_75_tfmi_apellidos_sel ,
+                                             String AV203Cro_microsswwds_74_tfmi_apellidos ,
+                                             String AV206Cro_microsswwds_77_tfmi_correo_sel ,
+                                             String AV205Cro_microsswwds_76_tfmi_correo ,
+                                             String AV208Cro_microsswwds_79_tfmi_vin_sel ,
+                                             String AV207Cro_microsswwds_78_tfmi_vin ,
+                                             short AV209Cro_microsswwds_80_tfmi_aak ,
+                                             short AV210Cro_microsswwds_81_tfmi_aak_to ,
+                                             short AV211Cro_microsswwds_82_tfmi_homologado_sel ,
+                                             DateTime AV212Cro_microsswwds_83_tfmi_siifecha ,
+                                             DateTime AV213Cro_microsswwds_84_tfmi_siifecha_to ,
+                                             DateTime AV214Cro_microsswwds_85_tfmi_fechacarga ,
+                                             DateTime AV215Cro_microsswwds_86_tfmi_fechacarga_to ,
+                                             String AV217Cro_microsswwds_88_tfmi_horacarga_sel ,
+                                             String AV216Cro_microsswwds_87_tfmi_horacarga ,
+                                             String A1tbCountry ,
+                                             String A1073Mi_Type ,
+                                             String A1074Mi_Number ,
+                                             String A1075Mi_SIIFolio ,
+                                             String A1076Mi_HDL ,
+                                             String A1077Mi_Rut ,
+                                             String A1080Mi_Nombres ,
+                                             String A1081Mi_Apellidos ,
+                                             String A1083Mi_Correo ,
+                                             String A1100Mi_Vin ,
+                                             short A1107Mi_Aak ,
+                                             short A1110Mi_Homologado ,
+                                             DateTime A1091Mi_SIIFecha ,
+                                             DateTime A1108Mi_FechaCarga ,
+                                             String A1109Mi_HoraCarga ,
+                                             short AV29OrderedBy ,
+                                             bool AV30OrderedDsc )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         String scmdbuf;
+         short[] GXv_int1 = new short[136];
+         Object[] GXv_Object2 = new Object[2];
+         scmdbuf = "SELECT Mi_HoraCarga, Mi_FechaCarga, Mi_SIIFecha, Mi_Homologado, Mi_Aak, Mi_Vin, Mi_Correo, Mi_Apellidos, Mi_Nombres, Mi_Rut, Mi_HDL, Mi_SIIFolio, Mi_Number, Mi_Type, tbCountry, Mi_Empresa, Mi_HDLNombre, Mi_Giro, Mi_Fono, Mi_Celular, Mi_Direccion, Mi_Tratamiento, Mi_Comuna, Mi_Ciudad, Mi_SIICodigo, Mi_Descuento, Mi_Neto, Mi_Iva, Mi_Bruto, Mi_Contacto, Mi_Asesor, Mi_Estado, Mi_CarAdvisor, Mi_Servicio, Mi_Kilometraje, Mi_Patente, Mi_Marca, Mi_Modelo, Mi_Version, Mi_SeccionBase, Mi_TipoFacturacion FROM Micross";
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV132Cro_microsswwds_3_tbcountry1)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like :lV132Cro_microsswwds_3_tbcountry1)");
+         }
+         else
+         {
+            GXv_int1[0] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV132Cro_microsswwds_3_tbcountry1)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || :lV132Cro_microsswwds_3_tbcountry1)");
+         }
+         else
+         {
+            GXv_int1[1] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_TYPE") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV133Cro_microsswwds_4_mi_type1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like :lV133Cro_microsswwds_4_mi_type1)");
+         }
+         else
+         {
+            GXv_int1[2] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_TYPE") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV133Cro_microsswwds_4_mi_type1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like '%' || :lV133Cro_microsswwds_4_mi_type1)");
+         }
+         else
+         {
+            GXv_int1[3] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_NUMBER") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV134Cro_microsswwds_5_mi_number1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like :lV134Cro_microsswwds_5_mi_number1)");
+         }
+         else
+         {
+            GXv_int1[4] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_NUMBER") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV134Cro_microsswwds_5_mi_number1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like '%' || :lV134Cro_microsswwds_5_mi_number1)");
+         }
+         else
+         {
+            GXv_int1[5] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFOLIO") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV135Cro_microsswwds_6_mi_siifolio1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like :lV135Cro_microsswwds_6_mi_siifolio1)");
+         }
+         else
+         {
+            GXv_int1[6] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFOLIO") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV135Cro_microsswwds_6_mi_siifolio1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like '%' || :lV135Cro_microsswwds_6_mi_siifolio1)");
+         }
+         else
+         {
+            GXv_int1[7] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_HDL") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV136Cro_microsswwds_7_mi_hdl1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like :lV136Cro_microsswwds_7_mi_hdl1)");
+         }
+         else
+         {
+            GXv_int1[8] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_HDL") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV136Cro_microsswwds_7_mi_hdl1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like '%' || :lV136Cro_microsswwds_7_mi_hdl1)");
+         }
+         else
+         {
+            GXv_int1[9] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_RUT") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV137Cro_microsswwds_8_mi_rut1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like :lV137Cro_microsswwds_8_mi_rut1)");
+         }
+         else
+         {
+            GXv_int1[10] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_RUT") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV137Cro_microsswwds_8_mi_rut1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like '%' || :lV137Cro_microsswwds_8_mi_rut1)");
+         }
+         else
+         {
+            GXv_int1[11] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_NOMBRES") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Cro_microsswwds_9_mi_nombres1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like :lV138Cro_microsswwds_9_mi_nombres1)");
+         }
+         else
+         {
+            GXv_int1[12] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_NOMBRES") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Cro_microsswwds_9_mi_nombres1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like '%' || :lV138Cro_microsswwds_9_mi_nombres1)");
+         }
+         else
+         {
+            GXv_int1[13] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_APELLIDOS") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV139Cro_microsswwds_10_mi_apellidos1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like :lV139Cro_microsswwds_10_mi_apellidos1)");
+         }
+         else
+         {
+            GXv_int1[14] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_APELLIDOS") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV139Cro_microsswwds_10_mi_apellidos1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like '%' || :lV139Cro_microsswwds_10_mi_apellidos1)");
+         }
+         else
+         {
+            GXv_int1[15] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_CORREO") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV140Cro_microsswwds_11_mi_correo1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like :lV140Cro_microsswwds_11_mi_correo1)");
+         }
+         else
+         {
+            GXv_int1[16] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_CORREO") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV140Cro_microsswwds_11_mi_correo1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like '%' || :lV140Cro_microsswwds_11_mi_correo1)");
+         }
+         else
+         {
+            GXv_int1[17] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_VIN") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV141Cro_microsswwds_12_mi_vin1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like :lV141Cro_microsswwds_12_mi_vin1)");
+         }
+         else
+         {
+            GXv_int1[18] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_VIN") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV141Cro_microsswwds_12_mi_vin1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like '%' || :lV141Cro_microsswwds_12_mi_vin1)");
+         }
+         else
+         {
+            GXv_int1[19] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_AAK") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV142Cro_microsswwds_13_mi_aak1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak < :AV142Cro_microsswwds_13_mi_aak1)");
+         }
+         else
+         {
+            GXv_int1[20] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_AAK") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV142Cro_microsswwds_13_mi_aak1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak = :AV142Cro_microsswwds_13_mi_aak1)");
+         }
+         else
+         {
+            GXv_int1[21] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_AAK") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV142Cro_microsswwds_13_mi_aak1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak > :AV142Cro_microsswwds_13_mi_aak1)");
+         }
+         else
+         {
+            GXv_int1[22] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_HOMOLOGADO") == 0 ) && ( ! (0==AV143Cro_microsswwds_14_mi_homologado1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Homologado = :AV143Cro_microsswwds_14_mi_homologado1)");
+         }
+         else
+         {
+            GXv_int1[23] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFECHA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV144Cro_microsswwds_15_mi_siifecha1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha < :AV144Cro_microsswwds_15_mi_siifecha1)");
+         }
+         else
+         {
+            GXv_int1[24] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFECHA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV144Cro_microsswwds_15_mi_siifecha1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha = :AV144Cro_microsswwds_15_mi_siifecha1)");
+         }
+         else
+         {
+            GXv_int1[25] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFECHA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV144Cro_microsswwds_15_mi_siifecha1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha > :AV144Cro_microsswwds_15_mi_siifecha1)");
+         }
+         else
+         {
+            GXv_int1[26] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFECHA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV144Cro_microsswwds_15_mi_siifecha1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha >= :AV144Cro_microsswwds_15_mi_siifecha1)");
+         }
+         else
+         {
+            GXv_int1[27] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_SIIFECHA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV145Cro_microsswwds_16_mi_siifecha_to1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha <= :AV145Cro_microsswwds_16_mi_siifecha_to1)");
+         }
+         else
+         {
+            GXv_int1[28] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_FECHACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV146Cro_microsswwds_17_mi_fechacarga1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga < :AV146Cro_microsswwds_17_mi_fechacarga1)");
+         }
+         else
+         {
+            GXv_int1[29] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_FECHACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV146Cro_microsswwds_17_mi_fechacarga1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga = :AV146Cro_microsswwds_17_mi_fechacarga1)");
+         }
+         else
+         {
+            GXv_int1[30] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_FECHACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV146Cro_microsswwds_17_mi_fechacarga1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga > :AV146Cro_microsswwds_17_mi_fechacarga1)");
+         }
+         else
+         {
+            GXv_int1[31] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_FECHACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV146Cro_microsswwds_17_mi_fechacarga1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga >= :AV146Cro_microsswwds_17_mi_fechacarga1)");
+         }
+         else
+         {
+            GXv_int1[32] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_FECHACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV147Cro_microsswwds_18_mi_fechacarga_to1) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga <= :AV147Cro_microsswwds_18_mi_fechacarga_to1)");
+         }
+         else
+         {
+            GXv_int1[33] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_HORACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV148Cro_microsswwds_19_mi_horacarga1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like :lV148Cro_microsswwds_19_mi_horacarga1)");
+         }
+         else
+         {
+            GXv_int1[34] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV130Cro_microsswwds_1_dynamicfiltersselector1, "MI_HORACARGA") == 0 ) && ( AV131Cro_microsswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV148Cro_microsswwds_19_mi_horacarga1)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like '%' || :lV148Cro_microsswwds_19_mi_horacarga1)");
+         }
+         else
+         {
+            GXv_int1[35] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV152Cro_microsswwds_23_tbcountry2)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like :lV152Cro_microsswwds_23_tbcountry2)");
+         }
+         else
+         {
+            GXv_int1[36] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV152Cro_microsswwds_23_tbcountry2)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || :lV152Cro_microsswwds_23_tbcountry2)");
+         }
+         else
+         {
+            GXv_int1[37] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_TYPE") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV153Cro_microsswwds_24_mi_type2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like :lV153Cro_microsswwds_24_mi_type2)");
+         }
+         else
+         {
+            GXv_int1[38] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_TYPE") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV153Cro_microsswwds_24_mi_type2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like '%' || :lV153Cro_microsswwds_24_mi_type2)");
+         }
+         else
+         {
+            GXv_int1[39] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_NUMBER") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV154Cro_microsswwds_25_mi_number2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like :lV154Cro_microsswwds_25_mi_number2)");
+         }
+         else
+         {
+            GXv_int1[40] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_NUMBER") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV154Cro_microsswwds_25_mi_number2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like '%' || :lV154Cro_microsswwds_25_mi_number2)");
+         }
+         else
+         {
+            GXv_int1[41] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFOLIO") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV155Cro_microsswwds_26_mi_siifolio2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like :lV155Cro_microsswwds_26_mi_siifolio2)");
+         }
+         else
+         {
+            GXv_int1[42] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFOLIO") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV155Cro_microsswwds_26_mi_siifolio2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like '%' || :lV155Cro_microsswwds_26_mi_siifolio2)");
+         }
+         else
+         {
+            GXv_int1[43] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_HDL") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV156Cro_microsswwds_27_mi_hdl2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like :lV156Cro_microsswwds_27_mi_hdl2)");
+         }
+         else
+         {
+            GXv_int1[44] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_HDL") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV156Cro_microsswwds_27_mi_hdl2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like '%' || :lV156Cro_microsswwds_27_mi_hdl2)");
+         }
+         else
+         {
+            GXv_int1[45] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_RUT") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV157Cro_microsswwds_28_mi_rut2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like :lV157Cro_microsswwds_28_mi_rut2)");
+         }
+         else
+         {
+            GXv_int1[46] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_RUT") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV157Cro_microsswwds_28_mi_rut2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like '%' || :lV157Cro_microsswwds_28_mi_rut2)");
+         }
+         else
+         {
+            GXv_int1[47] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_NOMBRES") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV158Cro_microsswwds_29_mi_nombres2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like :lV158Cro_microsswwds_29_mi_nombres2)");
+         }
+         else
+         {
+            GXv_int1[48] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_NOMBRES") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV158Cro_microsswwds_29_mi_nombres2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like '%' || :lV158Cro_microsswwds_29_mi_nombres2)");
+         }
+         else
+         {
+            GXv_int1[49] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_APELLIDOS") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV159Cro_microsswwds_30_mi_apellidos2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like :lV159Cro_microsswwds_30_mi_apellidos2)");
+         }
+         else
+         {
+            GXv_int1[50] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_APELLIDOS") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV159Cro_microsswwds_30_mi_apellidos2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like '%' || :lV159Cro_microsswwds_30_mi_apellidos2)");
+         }
+         else
+         {
+            GXv_int1[51] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_CORREO") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160Cro_microsswwds_31_mi_correo2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like :lV160Cro_microsswwds_31_mi_correo2)");
+         }
+         else
+         {
+            GXv_int1[52] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_CORREO") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160Cro_microsswwds_31_mi_correo2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like '%' || :lV160Cro_microsswwds_31_mi_correo2)");
+         }
+         else
+         {
+            GXv_int1[53] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_VIN") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161Cro_microsswwds_32_mi_vin2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like :lV161Cro_microsswwds_32_mi_vin2)");
+         }
+         else
+         {
+            GXv_int1[54] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_VIN") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161Cro_microsswwds_32_mi_vin2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like '%' || :lV161Cro_microsswwds_32_mi_vin2)");
+         }
+         else
+         {
+            GXv_int1[55] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_AAK") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV162Cro_microsswwds_33_mi_aak2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak < :AV162Cro_microsswwds_33_mi_aak2)");
+         }
+         else
+         {
+            GXv_int1[56] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_AAK") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV162Cro_microsswwds_33_mi_aak2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak = :AV162Cro_microsswwds_33_mi_aak2)");
+         }
+         else
+         {
+            GXv_int1[57] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_AAK") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV162Cro_microsswwds_33_mi_aak2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak > :AV162Cro_microsswwds_33_mi_aak2)");
+         }
+         else
+         {
+            GXv_int1[58] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_HOMOLOGADO") == 0 ) && ( ! (0==AV163Cro_microsswwds_34_mi_homologado2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Homologado = :AV163Cro_microsswwds_34_mi_homologado2)");
+         }
+         else
+         {
+            GXv_int1[59] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFECHA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV164Cro_microsswwds_35_mi_siifecha2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha < :AV164Cro_microsswwds_35_mi_siifecha2)");
+         }
+         else
+         {
+            GXv_int1[60] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFECHA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV164Cro_microsswwds_35_mi_siifecha2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha = :AV164Cro_microsswwds_35_mi_siifecha2)");
+         }
+         else
+         {
+            GXv_int1[61] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFECHA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV164Cro_microsswwds_35_mi_siifecha2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha > :AV164Cro_microsswwds_35_mi_siifecha2)");
+         }
+         else
+         {
+            GXv_int1[62] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFECHA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV164Cro_microsswwds_35_mi_siifecha2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha >= :AV164Cro_microsswwds_35_mi_siifecha2)");
+         }
+         else
+         {
+            GXv_int1[63] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_SIIFECHA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV165Cro_microsswwds_36_mi_siifecha_to2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha <= :AV165Cro_microsswwds_36_mi_siifecha_to2)");
+         }
+         else
+         {
+            GXv_int1[64] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_FECHACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV166Cro_microsswwds_37_mi_fechacarga2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga < :AV166Cro_microsswwds_37_mi_fechacarga2)");
+         }
+         else
+         {
+            GXv_int1[65] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_FECHACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV166Cro_microsswwds_37_mi_fechacarga2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga = :AV166Cro_microsswwds_37_mi_fechacarga2)");
+         }
+         else
+         {
+            GXv_int1[66] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_FECHACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV166Cro_microsswwds_37_mi_fechacarga2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga > :AV166Cro_microsswwds_37_mi_fechacarga2)");
+         }
+         else
+         {
+            GXv_int1[67] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_FECHACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV166Cro_microsswwds_37_mi_fechacarga2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga >= :AV166Cro_microsswwds_37_mi_fechacarga2)");
+         }
+         else
+         {
+            GXv_int1[68] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_FECHACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV167Cro_microsswwds_38_mi_fechacarga_to2) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga <= :AV167Cro_microsswwds_38_mi_fechacarga_to2)");
+         }
+         else
+         {
+            GXv_int1[69] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_HORACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV168Cro_microsswwds_39_mi_horacarga2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like :lV168Cro_microsswwds_39_mi_horacarga2)");
+         }
+         else
+         {
+            GXv_int1[70] = 1;
+         }
+         if ( AV149Cro_microsswwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV150Cro_microsswwds_21_dynamicfiltersselector2, "MI_HORACARGA") == 0 ) && ( AV151Cro_microsswwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV168Cro_microsswwds_39_mi_horacarga2)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like '%' || :lV168Cro_microsswwds_39_mi_horacarga2)");
+         }
+         else
+         {
+            GXv_int1[71] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV172Cro_microsswwds_43_tbcountry3)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like :lV172Cro_microsswwds_43_tbcountry3)");
+         }
+         else
+         {
+            GXv_int1[72] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV172Cro_microsswwds_43_tbcountry3)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || :lV172Cro_microsswwds_43_tbcountry3)");
+         }
+         else
+         {
+            GXv_int1[73] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_TYPE") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV173Cro_microsswwds_44_mi_type3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like :lV173Cro_microsswwds_44_mi_type3)");
+         }
+         else
+         {
+            GXv_int1[74] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_TYPE") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV173Cro_microsswwds_44_mi_type3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like '%' || :lV173Cro_microsswwds_44_mi_type3)");
+         }
+         else
+         {
+            GXv_int1[75] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_NUMBER") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Cro_microsswwds_45_mi_number3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like :lV174Cro_microsswwds_45_mi_number3)");
+         }
+         else
+         {
+            GXv_int1[76] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_NUMBER") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Cro_microsswwds_45_mi_number3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like '%' || :lV174Cro_microsswwds_45_mi_number3)");
+         }
+         else
+         {
+            GXv_int1[77] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFOLIO") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV175Cro_microsswwds_46_mi_siifolio3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like :lV175Cro_microsswwds_46_mi_siifolio3)");
+         }
+         else
+         {
+            GXv_int1[78] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFOLIO") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV175Cro_microsswwds_46_mi_siifolio3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like '%' || :lV175Cro_microsswwds_46_mi_siifolio3)");
+         }
+         else
+         {
+            GXv_int1[79] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_HDL") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV176Cro_microsswwds_47_mi_hdl3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like :lV176Cro_microsswwds_47_mi_hdl3)");
+         }
+         else
+         {
+            GXv_int1[80] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_HDL") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV176Cro_microsswwds_47_mi_hdl3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like '%' || :lV176Cro_microsswwds_47_mi_hdl3)");
+         }
+         else
+         {
+            GXv_int1[81] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_RUT") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV177Cro_microsswwds_48_mi_rut3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like :lV177Cro_microsswwds_48_mi_rut3)");
+         }
+         else
+         {
+            GXv_int1[82] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_RUT") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV177Cro_microsswwds_48_mi_rut3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like '%' || :lV177Cro_microsswwds_48_mi_rut3)");
+         }
+         else
+         {
+            GXv_int1[83] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_NOMBRES") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV178Cro_microsswwds_49_mi_nombres3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like :lV178Cro_microsswwds_49_mi_nombres3)");
+         }
+         else
+         {
+            GXv_int1[84] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_NOMBRES") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV178Cro_microsswwds_49_mi_nombres3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like '%' || :lV178Cro_microsswwds_49_mi_nombres3)");
+         }
+         else
+         {
+            GXv_int1[85] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_APELLIDOS") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Cro_microsswwds_50_mi_apellidos3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like :lV179Cro_microsswwds_50_mi_apellidos3)");
+         }
+         else
+         {
+            GXv_int1[86] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_APELLIDOS") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Cro_microsswwds_50_mi_apellidos3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like '%' || :lV179Cro_microsswwds_50_mi_apellidos3)");
+         }
+         else
+         {
+            GXv_int1[87] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_CORREO") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Cro_microsswwds_51_mi_correo3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like :lV180Cro_microsswwds_51_mi_correo3)");
+         }
+         else
+         {
+            GXv_int1[88] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_CORREO") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Cro_microsswwds_51_mi_correo3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like '%' || :lV180Cro_microsswwds_51_mi_correo3)");
+         }
+         else
+         {
+            GXv_int1[89] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_VIN") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181Cro_microsswwds_52_mi_vin3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like :lV181Cro_microsswwds_52_mi_vin3)");
+         }
+         else
+         {
+            GXv_int1[90] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_VIN") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181Cro_microsswwds_52_mi_vin3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like '%' || :lV181Cro_microsswwds_52_mi_vin3)");
+         }
+         else
+         {
+            GXv_int1[91] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_AAK") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV182Cro_microsswwds_53_mi_aak3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak < :AV182Cro_microsswwds_53_mi_aak3)");
+         }
+         else
+         {
+            GXv_int1[92] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_AAK") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV182Cro_microsswwds_53_mi_aak3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak = :AV182Cro_microsswwds_53_mi_aak3)");
+         }
+         else
+         {
+            GXv_int1[93] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_AAK") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV182Cro_microsswwds_53_mi_aak3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak > :AV182Cro_microsswwds_53_mi_aak3)");
+         }
+         else
+         {
+            GXv_int1[94] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_HOMOLOGADO") == 0 ) && ( ! (0==AV183Cro_microsswwds_54_mi_homologado3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Homologado = :AV183Cro_microsswwds_54_mi_homologado3)");
+         }
+         else
+         {
+            GXv_int1[95] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFECHA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV184Cro_microsswwds_55_mi_siifecha3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha < :AV184Cro_microsswwds_55_mi_siifecha3)");
+         }
+         else
+         {
+            GXv_int1[96] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFECHA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV184Cro_microsswwds_55_mi_siifecha3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha = :AV184Cro_microsswwds_55_mi_siifecha3)");
+         }
+         else
+         {
+            GXv_int1[97] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFECHA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV184Cro_microsswwds_55_mi_siifecha3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha > :AV184Cro_microsswwds_55_mi_siifecha3)");
+         }
+         else
+         {
+            GXv_int1[98] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFECHA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV184Cro_microsswwds_55_mi_siifecha3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha >= :AV184Cro_microsswwds_55_mi_siifecha3)");
+         }
+         else
+         {
+            GXv_int1[99] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_SIIFECHA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV185Cro_microsswwds_56_mi_siifecha_to3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha <= :AV185Cro_microsswwds_56_mi_siifecha_to3)");
+         }
+         else
+         {
+            GXv_int1[100] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_FECHACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV186Cro_microsswwds_57_mi_fechacarga3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga < :AV186Cro_microsswwds_57_mi_fechacarga3)");
+         }
+         else
+         {
+            GXv_int1[101] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_FECHACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV186Cro_microsswwds_57_mi_fechacarga3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga = :AV186Cro_microsswwds_57_mi_fechacarga3)");
+         }
+         else
+         {
+            GXv_int1[102] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_FECHACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV186Cro_microsswwds_57_mi_fechacarga3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga > :AV186Cro_microsswwds_57_mi_fechacarga3)");
+         }
+         else
+         {
+            GXv_int1[103] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_FECHACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV186Cro_microsswwds_57_mi_fechacarga3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga >= :AV186Cro_microsswwds_57_mi_fechacarga3)");
+         }
+         else
+         {
+            GXv_int1[104] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_FECHACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV187Cro_microsswwds_58_mi_fechacarga_to3) ) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga <= :AV187Cro_microsswwds_58_mi_fechacarga_to3)");
+         }
+         else
+         {
+            GXv_int1[105] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_HORACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV188Cro_microsswwds_59_mi_horacarga3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like :lV188Cro_microsswwds_59_mi_horacarga3)");
+         }
+         else
+         {
+            GXv_int1[106] = 1;
+         }
+         if ( AV169Cro_microsswwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV170Cro_microsswwds_41_dynamicfiltersselector3, "MI_HORACARGA") == 0 ) && ( AV171Cro_microsswwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV188Cro_microsswwds_59_mi_horacarga3)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like '%' || :lV188Cro_microsswwds_59_mi_horacarga3)");
+         }
+         else
+         {
+            GXv_int1[107] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV190Cro_microsswwds_61_tftbcountry_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV189Cro_microsswwds_60_tftbcountry)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like :lV189Cro_microsswwds_60_tftbcountry)");
+         }
+         else
+         {
+            GXv_int1[108] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV190Cro_microsswwds_61_tftbcountry_sel))  )
+         {
+            AddWhere(sWhereString, "(tbCountry = :AV190Cro_microsswwds_61_tftbcountry_sel)");
+         }
+         else
+         {
+            GXv_int1[109] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV192Cro_microsswwds_63_tfmi_type_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV191Cro_microsswwds_62_tfmi_type)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Type like :lV191Cro_microsswwds_62_tfmi_type)");
+         }
+         else
+         {
+            GXv_int1[110] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV192Cro_microsswwds_63_tfmi_type_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Type = :AV192Cro_microsswwds_63_tfmi_type_sel)");
+         }
+         else
+         {
+            GXv_int1[111] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV194Cro_microsswwds_65_tfmi_number_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV193Cro_microsswwds_64_tfmi_number)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Number like :lV193Cro_microsswwds_64_tfmi_number)");
+         }
+         else
+         {
+            GXv_int1[112] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV194Cro_microsswwds_65_tfmi_number_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Number = :AV194Cro_microsswwds_65_tfmi_number_sel)");
+         }
+         else
+         {
+            GXv_int1[113] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV196Cro_microsswwds_67_tfmi_siifolio_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV195Cro_microsswwds_66_tfmi_siifolio)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio like :lV195Cro_microsswwds_66_tfmi_siifolio)");
+         }
+         else
+         {
+            GXv_int1[114] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV196Cro_microsswwds_67_tfmi_siifolio_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFolio = :AV196Cro_microsswwds_67_tfmi_siifolio_sel)");
+         }
+         else
+         {
+            GXv_int1[115] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV198Cro_microsswwds_69_tfmi_hdl_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV197Cro_microsswwds_68_tfmi_hdl)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HDL like :lV197Cro_microsswwds_68_tfmi_hdl)");
+         }
+         else
+         {
+            GXv_int1[116] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV198Cro_microsswwds_69_tfmi_hdl_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_HDL = :AV198Cro_microsswwds_69_tfmi_hdl_sel)");
+         }
+         else
+         {
+            GXv_int1[117] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV200Cro_microsswwds_71_tfmi_rut_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV199Cro_microsswwds_70_tfmi_rut)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Rut like :lV199Cro_microsswwds_70_tfmi_rut)");
+         }
+         else
+         {
+            GXv_int1[118] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV200Cro_microsswwds_71_tfmi_rut_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Rut = :AV200Cro_microsswwds_71_tfmi_rut_sel)");
+         }
+         else
+         {
+            GXv_int1[119] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV202Cro_microsswwds_73_tfmi_nombres_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV201Cro_microsswwds_72_tfmi_nombres)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres like :lV201Cro_microsswwds_72_tfmi_nombres)");
+         }
+         else
+         {
+            GXv_int1[120] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV202Cro_microsswwds_73_tfmi_nombres_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Nombres = :AV202Cro_microsswwds_73_tfmi_nombres_sel)");
+         }
+         else
+         {
+            GXv_int1[121] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV204Cro_microsswwds_75_tfmi_apellidos_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV203Cro_microsswwds_74_tfmi_apellidos)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos like :lV203Cro_microsswwds_74_tfmi_apellidos)");
+         }
+         else
+         {
+            GXv_int1[122] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV204Cro_microsswwds_75_tfmi_apellidos_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Apellidos = :AV204Cro_microsswwds_75_tfmi_apellidos_sel)");
+         }
+         else
+         {
+            GXv_int1[123] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV206Cro_microsswwds_77_tfmi_correo_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV205Cro_microsswwds_76_tfmi_correo)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Correo like :lV205Cro_microsswwds_76_tfmi_correo)");
+         }
+         else
+         {
+            GXv_int1[124] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV206Cro_microsswwds_77_tfmi_correo_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Correo = :AV206Cro_microsswwds_77_tfmi_correo_sel)");
+         }
+         else
+         {
+            GXv_int1[125] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV208Cro_microsswwds_79_tfmi_vin_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV207Cro_microsswwds_78_tfmi_vin)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_Vin like :lV207Cro_microsswwds_78_tfmi_vin)");
+         }
+         else
+         {
+            GXv_int1[126] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV208Cro_microsswwds_79_tfmi_vin_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_Vin = :AV208Cro_microsswwds_79_tfmi_vin_sel)");
+         }
+         else
+         {
+            GXv_int1[127] = 1;
+         }
+         if ( ! (0==AV209Cro_microsswwds_80_tfmi_aak) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak >= :AV209Cro_microsswwds_80_tfmi_aak)");
+         }
+         else
+         {
+            GXv_int1[128] = 1;
+         }
+         if ( ! (0==AV210Cro_microsswwds_81_tfmi_aak_to) )
+         {
+            AddWhere(sWhereString, "(Mi_Aak <= :AV210Cro_microsswwds_81_tfmi_aak_to)");
+         }
+         else
+         {
+            GXv_int1[129] = 1;
+         }
+         if ( AV211Cro_microsswwds_82_tfmi_homologado_sel == 1 )
+         {
+            AddWhere(sWhereString, "(Mi_Homologado = 1)");
+         }
+         if ( AV211Cro_microsswwds_82_tfmi_homologado_sel == 2 )
+         {
+            AddWhere(sWhereString, "(Mi_Homologado = 0)");
+         }
+         if ( ! (DateTime.MinValue==AV212Cro_microsswwds_83_tfmi_siifecha) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha >= :AV212Cro_microsswwds_83_tfmi_siifecha)");
+         }
+         else
+         {
+            GXv_int1[130] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV213Cro_microsswwds_84_tfmi_siifecha_to) )
+         {
+            AddWhere(sWhereString, "(Mi_SIIFecha <= :AV213Cro_microsswwds_84_tfmi_siifecha_to)");
+         }
+         else
+         {
+            GXv_int1[131] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV214Cro_microsswwds_85_tfmi_fechacarga) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga >= :AV214Cro_microsswwds_85_tfmi_fechacarga)");
+         }
+         else
+         {
+            GXv_int1[132] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV215Cro_microsswwds_86_tfmi_fechacarga_to) )
+         {
+            AddWhere(sWhereString, "(Mi_FechaCarga <= :AV215Cro_microsswwds_86_tfmi_fechacarga_to)");
+         }
+         else
+         {
+            GXv_int1[133] = 1;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV217Cro_microsswwds_88_tfmi_horacarga_sel)) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV216Cro_microsswwds_87_tfmi_horacarga)) ) )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga like :lV216Cro_microsswwds_87_tfmi_horacarga)");
+         }
+         else
+         {
+            GXv_int1[134] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV217Cro_microsswwds_88_tfmi_horacarga_sel))  )
+         {
+            AddWhere(sWhereString, "(Mi_HoraCarga = :AV217Cro_microsswwds_88_tfmi_horacarga_sel)");
+         }
+         else
+         {
+            GXv_int1[135] = 1;
+         }
+         scmdbuf = scmdbuf + sWhereString;
+         if ( ( AV29OrderedBy == 1 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY tbCountry";
+         }
+         else if ( ( AV29OrderedBy == 1 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY tbCountry DESC";
+         }
+         else if ( ( AV29OrderedBy == 2 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Type";
+         }
+         else if ( ( AV29OrderedBy == 2 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Type DESC";
+         }
+         else if ( ( AV29OrderedBy == 3 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Number";
+         }
+         else if ( ( AV29OrderedBy == 3 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Number DESC";
+         }
+         else if ( ( AV29OrderedBy == 4 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_SIIFolio";
+         }
+         else if ( ( AV29OrderedBy == 4 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_SIIFolio DESC";
+         }
+         else if ( ( AV29OrderedBy == 5 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_HDL";
+         }
+         else if ( ( AV29OrderedBy == 5 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_HDL DESC";
+         }
+         else if ( ( AV29OrderedBy == 6 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Rut";
+         }
+         else if ( ( AV29OrderedBy == 6 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Rut DESC";
+         }
+         else if ( ( AV29OrderedBy == 7 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Nombres";
+         }
+         else if ( ( AV29OrderedBy == 7 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Nombres DESC";
+         }
+         else if ( ( AV29OrderedBy == 8 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Apellidos";
+         }
+         else if ( ( AV29OrderedBy == 8 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Apellidos DESC";
+         }
+         else if ( ( AV29OrderedBy == 9 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Correo";
+         }
+         else if ( ( AV29OrderedBy == 9 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Correo DESC";
+         }
+         else if ( ( AV29OrderedBy == 10 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Vin";
+         }
+         else if ( ( AV29OrderedBy == 10 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Vin DESC";
+         }
+         else if ( ( AV29OrderedBy == 11 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Aak";
+         }
+         else if ( ( AV29OrderedBy == 11 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Aak DESC";
+         }
+         else if ( ( AV29OrderedBy == 12 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_Homologado";
+         }
+         else if ( ( AV29OrderedBy == 12 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_Homologado DESC";
+         }
+         else if ( ( AV29OrderedBy == 13 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_SIIFecha";
+         }
+         else if ( ( AV29OrderedBy == 13 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_SIIFecha DESC";
+         }
+         else if ( ( AV29OrderedBy == 14 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_FechaCarga";
+         }
+         else if ( ( AV29OrderedBy == 14 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_FechaCarga DESC";
+         }
+         else if ( ( AV29OrderedBy == 15 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY Mi_HoraCarga";
+         }
+         else if ( ( AV29OrderedBy == 15 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY Mi_HoraCarga DESC";
+         }
+         else
+         {
+            scmdbuf += " ORDER BY tbCountry, Mi_Type, Mi_Number, Mi_SIIFolio, Mi_HDL";
+         }
+         GXv_Object2[0] = scmdbuf;
+         GXv_Object2[1] = GXv_int1;
+         return GXv_Object2 ;
+      }
+
+      public override Object [] getDynamicStatement( int cursor ,
+                                                     IGxContext context ,
+                                                     Object [] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     return conditional_P00B92(context, (String)dynConstraints[0] , (short)dynConstraints[1] , (String)dynConstraints[2] , (String)dynConstraints[3] , (String)dynConstraints[4] , (String)dynConstraints[5] , (String)dynConstraints[6] , (String)dynConstraints[7] , (String)dynConstraints[8] , (String)dynConstraints[9] , (String)dynConstraints[10] , (String)dynConstraints[11] , (short)dynConstraints[12] , (short)dynConstraints[13] , (DateTime)dynConstraints[14] , (DateTime)dynConstraints[15] , (DateTime)dynConstraints[16] , (DateTime)dynConstraints[17] , (String)dynConstraints[18] , (bool)dynConstraints[19] , (String)dynConstraints[20] , (short)dynConstraints[21] , (String)dynConstraints[22] , (String)dynConstraints[23] , (String)dynConstraints[24] , (String)dynConstraints[25] , (String)dynConstraints[26] , (String)dynConstraints[27] , (String)dynConstraints[28] , (String)dynConstraints[29] , (String)dynConstraints[30] , (String)dynConstraints[31] , (short)dynConstraints[32] , (short)dynConstraints[33] , (DateTime)dynConstraints[34] , (DateTime)dynConstraints[35] , (DateTime)dynConstraints[36] , (DateTime)dynConstraints[37] , (String)dynConstraints[38] , (bool)dynConstraints[39] , (String)dynConstraints[40] , (short)dynConstraints[41] , (String)dynConstraints[42] , (String)dynConstraints[43] , (String)dynConstraints[44] , (String)dynConstraints[45] , (String)dynConstraints[46] , (String)dynConstraints[47] , (String)dynConstraints[48] , (String)dynConstraints[49] , (String)dynConstraints[50] , (String)dynConstraints[51] , (short)dynConstraints[52] , (short)dynConstraints[53] , (DateTime)dynConstraints[54] , (DateTime)dynConstraints[55] , (DateTime)dynConstraints[56] , (DateTime)dynConstraints[57] , (String)dynConstraints[58] , (String)dynConstraints[59] , (String)dynConstraints[60] , (String)dynConstraints[61] , (String)dynConstraints[62] , (String)dynConstraints[63] , (String)dynConstraints[64] , (String)dynConstraints[65] , (String)dynConstraints[66] , (String)dynConstraints[67] , (String)dynConstraints[68] , (String)dynConstraints[69] , (String)dynConstraints[70] , (String)dynConstraints[71] , (String)dynConstraints[72] , (String)dynConstraints[73] , (String)dynConstraints[74] , (String)dynConstraints[75] , (String)dynConstraints[76] , (String)dynConstraints[77] , (String)dynConstraints[78] , (short)dynConstraints[79] , (short)dynConstraints[80] , (short)dynConstraints[81] , (DateTime)dynConstraints[82] , (DateTime)dynConstraints[83] , (DateTime)dynConstraints[84] , (DateTime)dynConstraints[85] , (String)dynConstraints[86] , (String)dynConstraints[87] , (String)dynConstraints[88] , (String)dynConstraints[89] , (String)dynConstraints[90] , (String)dynConstraints[91] , (String)dynConstraints[92] , (String)dynConstraints[93] , (String)dynConstraints[94] , (String)dynConstraints[95] , (String)dynConstraints[96] , (String)dynConstraints[97] , (short)dynConstraints[98] , (short)dynConstraints[99] , (DateTime)dynConstraints[100] , (DateTime)dynConstraints[101] , (String)dynConstraints[102] , (short)dynConstraints[103] , (bool)dynConstraints[104] );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
+      public override CursorDef[] getCursors( )
+      {
+         return new CursorDef[] {
+             new CursorDef("P00B92", "scmdbuf", new ParDef[] {
+             new ParDef("lV132Cro_microsswwds_3_tbcountry1",GXType.Char,3,0) ,
+             new ParDef("lV132Cro_microsswwds_3_tbcountry1",GXType.Char,3,0) ,
+             new ParDef("lV133Cro_microsswwds_4_mi_type1",GXType.VarChar,20,0) ,
+             new ParDef("lV133Cro_microsswwds_4_mi_type1",GXType.VarChar,20,0) ,
+             new ParDef("lV134Cro_microsswwds_5_mi_number1",GXType.VarChar,20,0) ,
+             new ParDef("lV134Cro_microsswwds_5_mi_number1",GXType.VarChar,20,0) ,
+             new ParDef("lV135Cro_microsswwds_6_mi_siifolio1",GXType.VarChar,20,0) ,
+             new ParDef("lV135Cro_microsswwds_6_mi_siifolio1",GXType.VarChar,20,0) ,
+             new ParDef("lV136Cro_microsswwds_7_mi_hdl1",GXType.VarChar,20,0) ,
+             new ParDef("lV136Cro_microsswwds_7_mi_hdl1",GXType.VarChar,20,0) ,
+             new ParDef("lV137Cro_microsswwds_8_mi_rut1",GXType.VarChar,20,0) ,
+             new ParDef("lV137Cro_microsswwds_8_mi_rut1",GXType.VarChar,20,0) ,
+             new ParDef("lV138Cro_microsswwds_9_mi_nombres1",GXType.VarChar,60,0) ,
+             new ParDef("lV138Cro_microsswwds_9_mi_nombres1",GXType.VarChar,60,0) ,
+             new ParDef("lV139Cro_microsswwds_10_mi_apellidos1",GXType.VarChar,60,0) ,
+             new ParDef("lV139Cro_microsswwds_10_mi_apellidos1",GXType.VarChar,60,0) ,
+             new ParDef("lV140Cro_microsswwds_11_mi_correo1",GXType.VarChar,100,0) ,
+             new ParDef("lV140Cro_microsswwds_11_mi_correo1",GXType.VarChar,100,0) ,
+             new ParDef("lV141Cro_microsswwds_12_mi_vin1",GXType.Char,17,0) ,
+             new ParDef("lV141Cro_microsswwds_12_mi_vin1",GXType.Char,17,0) ,
+             new ParDef("AV142Cro_microsswwds_13_mi_aak1",GXType.Int16,4,0) ,
+             new ParDef("AV142Cro_microsswwds_13_mi_aak1",GXType.Int16,4,0) ,
+             new ParDef("AV142Cro_microsswwds_13_mi_aak1",GXType.Int16,4,0) ,
+             new ParDef("AV143Cro_microsswwds_14_mi_homologado1",GXType.Int16,1,0) ,
+             new ParDef("AV144Cro_microsswwds_15_mi_siifecha1",GXType.Date,8,0) ,
+             new ParDef("AV144Cro_microsswwds_15_mi_siifecha1",GXType.Date,8,0) ,
+             new ParDef("AV144Cro_microsswwds_15_mi_siifecha1",GXType.Date,8,0) ,
+             new ParDef("AV144Cro_microsswwds_15_mi_siifecha1",GXType.Date,8,0) ,
+             new ParDef("AV145Cro_microsswwds_16_mi_siifecha_to1",GXType.Date,8,0) ,
+             new ParDef("AV146Cro_microsswwds_17_mi_fechacarga1",GXType.Date,8,0) ,
+             new ParDef("AV146Cro_microsswwds_17_mi_fechacarga1",GXType.Date,8,0) ,
+             new ParDef("AV146Cro_microsswwds_17_mi_fechacarga1",GXType.Date,8,0) ,
+             new ParDef("AV146Cro_microsswwds_17_mi_fechacarga1",GXType.Date,8,0) ,
+             new ParDef("AV147Cro_microsswwds_18_mi_fechacarga_to1",GXType.Date,8,0) ,
+             new ParDef("lV148Cro_microsswwds_19_mi_horacarga1",GXType.Char,8,0) ,
+             new ParDef("lV148Cro_microsswwds_19_mi_horacarga1",GXType.Char,8,0) ,
+             new ParDef("lV152Cro_microsswwds_23_tbcountry2",GXType.Char,3,0) ,
+             new ParDef("lV152Cro_microsswwds_23_tbcountry2",GXType.Char,3,0) ,
+             new ParDef("lV153Cro_microsswwds_24_mi_type2",GXType.VarChar,20,0) ,
+             new ParDef("lV153Cro_microsswwds_24_mi_type2",GXType.VarChar,20,0) ,
+             new ParDef("lV154Cro_microsswwds_25_mi_number2",GXType.VarChar,20,0) ,
+             new ParDef("lV154Cro_microsswwds_25_mi_number2",GXType.VarChar,20,0) ,
+             new ParDef("lV155Cro_microsswwds_26_mi_siifolio2",GXType.VarChar,20,0) ,
+             new ParDef("lV155Cro_microsswwds_26_mi_siifolio2",GXType.VarChar,20,0) ,
+             new ParDef("lV156Cro_microsswwds_27_mi_hdl2",GXType.VarChar,20,0) ,
+             new ParDef("lV156Cro_microsswwds_27_mi_hdl2",GXType.VarChar,20,0) ,
+             new ParDef("lV157Cro_microsswwds_28_mi_rut2",GXType.VarChar,20,0) ,
+             new ParDef("lV157Cro_microsswwds_28_mi_rut2",GXType.VarChar,20,0) ,
+             new ParDef("lV158Cro_microsswwds_29_mi_nombres2",GXType.VarChar,60,0) ,
+             new ParDef("lV158Cro_microsswwds_29_mi_nombres2",GXType.VarChar,60,0) ,
+             new ParDef("lV159Cro_microsswwds_30_mi_apellidos2",GXType.VarChar,60,0) ,
+             new ParDef("lV159Cro_microsswwds_30_mi_apellidos2",GXType.VarChar,60,0) ,
+             new ParDef("lV160Cro_microsswwds_31_mi_correo2",GXType.VarChar,100,0) ,
+             new ParDef("lV160Cro_microsswwds_31_mi_correo2",GXType.VarChar,100,0) ,
+             new ParDef("lV161Cro_microsswwds_32_mi_vin2",GXType.Char,17,0) ,
+             new ParDef("lV161Cro_microsswwds_32_mi_vin2",GXType.Char,17,0) ,
+             new ParDef("AV162Cro_microsswwds_33_mi_aak2",GXType.Int16,4,0) ,
+             new ParDef("AV162Cro_microsswwds_33_mi_aak2",GXType.Int16,4,0) ,
+             new ParDef("AV162Cro_microsswwds_33_mi_aak2",GXType.Int16,4,0) ,
+             new ParDef("AV163Cro_microsswwds_34_mi_homologado2",GXType.Int16,1,0) ,
+             new ParDef("AV164Cro_microsswwds_35_mi_siifecha2",GXType.Date,8,0) ,
+             new ParDef("AV164Cro_microsswwds_35_mi_siifecha2",GXType.Date,8,0) ,
+             new ParDef("AV164Cro_microsswwds_35_mi_siifecha2",GXType.Date,8,0) ,
+             new ParDef("AV164Cro_microsswwds_35_mi_siifecha2",GXType.Date,8,0) ,
+             new ParDef("AV165Cro_microsswwds_36_mi_siifecha_to2",GXType.Date,8,0) ,
+             new ParDef("AV166Cro_microsswwds_37_mi_fechacarga2",GXType.Date,8,0) ,
+             new ParDef("AV166Cro_microsswwds_37_mi_fechacarga2",GXType.Date,8,0) ,
+             new ParDef("AV166Cro_microsswwds_37_mi_fechacarga2",GXType.Date,8,0) ,
+             new ParDef("AV166Cro_microsswwds_37_mi_fechacarga2",GXType.Date,8,0) ,
+             new ParDef("AV167Cro_microsswwds_38_mi_fechacarga_to2",GXType.Date,8,0) ,
+             new ParDef("lV168Cro_microsswwds_39_mi_horacarga2",GXType.Char,8,0) ,
+             new ParDef("lV168Cro_microsswwds_39_mi_horacarga2",GXType.Char,8,0) ,
+             new ParDef("lV172Cro_microsswwds_43_tbcountry3",GXType.Char,3,0) ,
+             new ParDef("lV172Cro_microsswwds_43_tbcountry3",GXType.Char,3,0) ,
+             new ParDef("lV173Cro_microsswwds_44_mi_type3",GXType.VarChar,20,0) ,
+             new ParDef("lV173Cro_microsswwds_44_mi_type3",GXType.VarChar,20,0) ,
+             new ParDef("lV174Cro_microsswwds_45_mi_number3",GXType.VarChar,20,0) ,
+             new ParDef("lV174Cro_microsswwds_45_mi_number3",GXType.VarChar,20,0) ,
+             new ParDef("lV175Cro_microsswwds_46_mi_siifolio3",GXType.VarChar,20,0) ,
+             new ParDef("lV175Cro_microsswwds_46_mi_siifolio3",GXType.VarChar,20,0) ,
+             new ParDef("lV176Cro_microsswwds_47_mi_hdl3",GXType.VarChar,20,0) ,
+             new ParDef("lV176Cro_microsswwds_47_mi_hdl3",GXType.VarChar,20,0) ,
+             new ParDef("lV177Cro_microsswwds_48_mi_rut3",GXType.VarChar,20,0) ,
+             new ParDef("lV177Cro_microsswwds_48_mi_rut3",GXType.VarChar,20,0) ,
+             new ParDef("lV178Cro_microsswwds_49_mi_nombres3",GXType.VarChar,60,0) ,
+             new ParDef("lV178Cro_microsswwds_49_mi_nombres3",GXType.VarChar,60,0) ,
+             new ParDef("lV179Cro_microsswwds_50_mi_apellidos3",GXType.VarChar,60,0) ,
+             new ParDef("lV179Cro_microsswwds_50_mi_apellidos3",GXType.VarChar,60,0) ,
+             new ParDef("lV180Cro_microsswwds_51_mi_correo3",GXType.VarChar,100,0) ,
+             new ParDef("lV180Cro_microsswwds_51_mi_correo3",GXType.VarChar,100,0) ,
+             new ParDef("lV181Cro_microsswwds_52_mi_vin3",GXType.Char,17,0) ,
+             new ParDef("lV181Cro_microsswwds_52_mi_vin3",GXType.Char,17,0) ,
+             new ParDef("AV182Cro_microsswwds_53_mi_aak3",GXType.Int16,4,0) ,
+             new ParDef("AV182Cro_microsswwds_53_mi_aak3",GXType.Int16,4,0) ,
+             new ParDef("AV182Cro_microsswwds_53_mi_aak3",GXType.Int16,4,0) ,
+             new ParDef("AV183Cro_microsswwds_54_mi_homologado3",GXType.Int16,1,0) ,
+             new ParDef("AV184Cro_microsswwds_55_mi_siifecha3",GXType.Date,8,0) ,
+             new ParDef("AV184Cro_microsswwds_55_mi_siifecha3",GXType.Date,8,0) ,
+             new ParDef("AV184Cro_microsswwds_55_mi_siifecha3",GXType.Date,8,0) ,
+             new ParDef("AV184Cro_microsswwds_55_mi_siifecha3",GXType.Date,8,0) ,
+             new ParDef("AV185Cro_microsswwds_56_mi_siifecha_to3",GXType.Date,8,0) ,
+             new ParDef("AV186Cro_microsswwds_57_mi_fechacarga3",GXType.Date,8,0) ,
+             new ParDef("AV186Cro_microsswwds_57_mi_fechacarga3",GXType.Date,8,0) ,
+             new ParDef("AV186Cro_microsswwds_57_mi_fechacarga3",GXType.Date,8,0) ,
+             new ParDef("AV186Cro_microsswwds_57_mi_fechacarga3",GXType.Date,8,0) ,
+             new ParDef("AV187Cro_microsswwds_58_mi_fechacarga_to3",GXType.Date,8,0) ,
+             new ParDef("lV188Cro_microsswwds_59_mi_horacarga3",GXType.Char,8,0) ,
+             new ParDef("lV188Cro_microsswwds_59_mi_horacarga3",GXType.Char,8,0) ,
+             new ParDef("lV189Cro_microsswwds_60_tftbcountry",GXType.Char,3,0) ,
+             new ParDef("AV190Cro_microsswwds_61_tftbcountry_sel",GXType.Char,3,0) ,
+             new ParDef("lV191Cro_microsswwds_62_tfmi_type",GXType.VarChar,20,0) ,
+             new ParDef("AV192Cro_microsswwds_63_tfmi_type_sel",GXType.VarChar,20,0) ,
+             new ParDef("lV193Cro_microsswwds_64_tfmi_number",GXType.VarChar,20,0) ,
+             new ParDef("AV194Cro_microsswwds_65_tfmi_number_sel",GXType.VarChar,20,0) ,
+             new ParDef("lV195Cro_microsswwds_66_tfmi_siifolio",GXType.VarChar,20,0) ,
+             new ParDef("AV196Cro_microsswwds_67_tfmi_siifolio_sel",GXType.VarChar,20,0) ,
+             new ParDef("lV197Cro_microsswwds_68_tfmi_hdl",GXType.VarChar,20,0) ,
+             new ParDef("AV198Cro_microsswwds_69_tfmi_hdl_sel",GXType.VarChar,20,0) ,
+             new ParDef("lV199Cro_microsswwds_70_tfmi_rut",GXType.VarChar,20,0) ,
+             new ParDef("AV200Cro_microsswwds_71_tfmi_rut_sel",GXType.VarChar,20,0) ,
+             new ParDef("lV201Cro_microsswwds_72_tfmi_nombres",GXType.VarChar,60,0) ,
+             new ParDef("AV202Cro_microsswwds_73_tfmi_nombres_sel",GXType.VarChar,60,0) ,
+             new ParDef("lV203Cro_microsswwds_74_tfmi_apellidos",GXType.VarChar,60,0) ,
+             new ParDef("AV204Cro_microsswwds_75_tfmi_apellidos_sel",GXType.VarChar,60,0) ,
+             new ParDef("lV205Cro_microsswwds_76_tfmi_correo",GXType.VarChar,100,0) ,
+             new ParDef("AV206Cro_microsswwds_77_tfmi_correo_sel",GXType.VarChar,100,0) ,
+             new ParDef("lV207Cro_microsswwds_78_tfmi_vin",GXType.Char,17,0) ,
+             new ParDef("AV208Cro_microsswwds_79_tfmi_vin_sel",GXType.Char,17,0) ,
+             new ParDef("AV209Cro_microsswwds_80_tfmi_aak",GXType.Int16,4,0) ,
+             new ParDef("AV210Cro_microsswwds_81_tfmi_aak_to",GXType.Int16,4,0) ,
+             new ParDef("AV212Cro_microsswwds_83_tfmi_siifecha",GXType.Date,8,0) ,
+             new ParDef("AV213Cro_microsswwds_84_tfmi_siifecha_to",GXType.Date,8,0) ,
+             new ParDef("AV214Cro_microsswwds_85_tfmi_fechacarga",GXType.Date,8,0) ,
+             new ParDef("AV215Cro_microsswwds_86_tfmi_fechacarga_to",GXType.Date,8,0) ,
+             new ParDef("lV216Cro_microsswwds_87_tfmi_horacarga",GXType.Char,8,0) ,
+             new ParDef("AV217Cro_microsswwds_88_tfmi_horacarga_sel",GXType.Char,8,0)
+             })
+         };
+      }
+
+      public override void getResults( int cursor ,
+                                       IFieldGetter rslt ,
+                                       Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((String[]) buf[0])[0] = rslt.getString(1, 8);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDate(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((short[]) buf[6])[0] = rslt.getShort(4);
+                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
+                  ((short[]) buf[8])[0] = rslt.getShort(5);
+                  ((bool[]) buf[9])[0] = rslt.wasNull(5);
+                  ((String[]) buf[10])[0] = rslt.getString(6, 17);
+                  ((bool[]) buf[11])[0] = rslt.wasNull(6);
+                  ((String[]) buf[12])[0] = rslt.getVarchar(7);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(7);
+                  ((String[]) buf[14])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[15])[0] = rslt.wasNull(8);
+                  ((String[]) buf[16])[0] = rslt.getVarchar(9);
+                  ((bool[]) buf[17])[0] = rslt.wasNull(9);
+                  ((String[]) buf[18])[0] = rslt.getVarchar(10);
+                  ((bool[]) buf[19])[0] = rslt.wasNull(10);
+                  ((String[]) buf[20])[0] = rslt.getVarchar(11);
+                  ((String[]) buf[21])[0] = rslt.getVarchar(12);
+                  ((String[]) buf[22])[0] = rslt.getVarchar(13);
+                  ((String[]) buf[23])[0] = rslt.getVarchar(14);
+                  ((String[]) buf[24])[0] = rslt.getString(15, 3);
+                  ((String[]) buf[25])[0] = rslt.getVarchar(16);
+                  ((bool[]) buf[26])[0] = rslt.wasNull(16);
+                  ((String[]) buf[27])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[28])[0] = rslt.wasNull(17);
+                  ((String[]) buf[29])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[30])[0] = rslt.wasNull(18);
+                  ((String[]) buf[31])[0] = rslt.getVarchar(19);
+                  ((bool[]) buf[32])[0] = rslt.wasNull(19);
+                  ((String[]) buf[33])[0] = rslt.getVarchar(20);
+                  ((bool[]) buf[34])[0] = rslt.wasNull(20);
+                  ((String[]) buf[35])[0] = rslt.getVarchar(21);
+                  ((bool[]) buf[36])[0] = rslt.wasNull(21);
+                  ((String[]) buf[37])[0] = rslt.getVarchar(22);
+                  ((bool[]) buf[38])[0] = rslt.wasNull(22);
+                  ((String[]) buf[39])[0] = rslt.getVarchar(23);
+                  ((bool[]) buf[40])[0] = rslt.wasNull(23);
+                  ((String[]) buf[41])[0] = rslt.getVarchar(24);
+                  ((bool[]) buf[42])[0] = rslt.wasNull(24);
+                  ((short[]) buf[43])[0] = rslt.getShort(25);
+                  ((bool[]) buf[44])[0] = rslt.wasNull(25);
+                  ((long[]) buf[45])[0] = rslt.getLong(26);
+                  ((bool[]) buf[46])[0] = rslt.wasNull(26);
+                  ((long[]) buf[47])[0] = rslt.getLong(27);
+                  ((bool[]) buf[48])[0] = rslt.wasNull(27);
+                  ((long[]) buf[49])[0] = rslt.getLong(28);
+                  ((bool[]) buf[50])[0] = rslt.wasNull(28);
+                  ((long[]) buf[51])[0] = rslt.getLong(29);
+                  ((bool[]) buf[52])[0] = rslt.wasNull(29);
+                  ((String[]) buf[53])[0] = rslt.getVarchar(30);
+                  ((bool[]) buf[54])[0] = rslt.wasNull(30);
+                  ((String[]) buf[55])[0] = rslt.getVarchar(31);
+                  ((bool[]) buf[56])[0] = rslt.wasNull(31);
+                  ((String[]) buf[57])[0] = rslt.getVarchar(32);
+                  ((bool[]) buf[58])[0] = rslt.wasNull(32);
+                  ((short[]) buf[59])[0] = rslt.getShort(33);
+                  ((bool[]) buf[60])[0] = rslt.wasNull(33);
+                  ((String[]) buf[61])[0] = rslt.getVarchar(34);
+                  ((bool[]) buf[62])[0] = rslt.wasNull(34);
+                  ((int[]) buf[63])[0] = rslt.getInt(35);
+                  ((bool[]) buf[64])[0] = rslt.wasNull(35);
+                  ((String[]) buf[65])[0] = rslt.getVarchar(36);
+                  ((bool[]) buf[66])[0] = rslt.wasNull(36);
+                  ((String[]) buf[67])[0] = rslt.getVarchar(37);
+                  ((bool[]) buf[68])[0] = rslt.wasNull(37);
+                  ((String[]) buf[69])[0] = rslt.getVarchar(38);
+                  ((bool[]) buf[70])[0] = rslt.wasNull(38);
+                  ((String[]) buf[71])[0] = rslt.getVarchar(39);
+                  ((bool[]) buf[72])[0] = rslt.wasNull(39);
+                  ((String[]) buf[73])[0] = rslt.getVarchar(40);
+                  ((bool[]) buf[74])[0] = rslt.wasNull(40);
+                  ((String[]) buf[75])[0] = rslt.getVarchar(41);
+                  ((bool[]) buf[76])[0] = rslt.wasNull(41);
+                  return;
+         }
+      }
+
+   }
+
 }

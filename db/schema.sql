@@ -1,0 +1,53 @@
+-- The micross table that the export reads, and the state that users save (grid states and
+-- column layouts, by user and key). Safe to load more than once.
+CREATE TABLE IF NOT EXISTS Micross (
+   tbCountry          char(3)      NOT NULL,
+   Mi_Type            varchar(20)  NOT NULL,
+   Mi_Number          varchar(20)  NOT NULL,
+   Mi_SIIFolio        varchar(20)  NOT NULL,
+   Mi_HDL             varchar(20)  NOT NULL,
+   Mi_Rut             varchar(20),
+   Mi_Empresa         varchar(100),
+   Mi_HDLNombre       varchar(100),
+   Mi_Nombres         varchar(60),
+   Mi_Apellidos       varchar(60),
+   Mi_Giro            varchar(100),
+   Mi_Correo          varchar(100),
+   Mi_Fono            varchar(20),
+   Mi_Celular         varchar(20),
+   Mi_Direccion       varchar(200),
+   Mi_Tratamiento     varchar(20),
+   Mi_Comuna          varchar(60),
+   Mi_Ciudad          varchar(60),
+   Mi_SIICodigo       smallint,
+   Mi_SIIFecha        date,
+   Mi_Descuento       bigint,
+   Mi_Neto            bigint,
+   Mi_Iva             bigint,
+   Mi_Bruto           bigint,
+   Mi_Contacto        varchar(100),
+   Mi_Asesor          varchar(100),
+   Mi_Estado          varchar(20),
+   Mi_CarAdvisor      smallint,
+   Mi_Vin             char(17),
+   Mi_Servicio        varchar(2000),
+   Mi_Kilometraje     integer,
+   Mi_Patente         varchar(10),
+   Mi_Marca           varchar(40),
+   Mi_Modelo          varchar(60),
+   Mi_Version         varchar(60),
+   Mi_Aak             smallint,
+   Mi_FechaCarga      date,
+   Mi_HoraCarga       char(8),
+   Mi_Homologado      smallint,
+   Mi_SeccionBase     varchar(60),
+   Mi_TipoFacturacion varchar(40),
+   PRIMARY KEY (tbCountry, Mi_Type, Mi_Number, Mi_SIIFolio, Mi_HDL)
+);
+
+CREATE TABLE IF NOT EXISTS UserState (
+   UserId     varchar(40)  NOT NULL,
+   StateKey   varchar(100) NOT NULL,
+   StateValue text         NOT NULL,
+   PRIMARY KEY (UserId, StateKey)
+);
