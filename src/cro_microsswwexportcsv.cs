@@ -931,6 +931,7 @@ namespace GeneXus.Programs {
             // The line buffer is reset for each row; without this reset every row would carry all
             // earlier rows in front of it.
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             // Hook run before each row. If it sets returnInSub, the cursor is closed and the
             // export stops. Rows already written stay in the file, but PRINTFOOTER does not run,
             // because executePrivate sees the flag and returns.
@@ -952,9 +953,9 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV218GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  // A separator is added only once the line already holds non-blank text, so the
-                  // first value emitted gets no leading ';'.
-                  if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  // A separator goes before every visible value but the first, counted whether or
+                  // not the earlier values are blank, so each value stays under its header cell.
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }
