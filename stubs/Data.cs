@@ -3,6 +3,7 @@
 // this program calls.
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Text;
 using GeneXus.Application;
 using Npgsql;
@@ -56,15 +57,14 @@ namespace GeneXus.Data.NTier
 {
    public static class DataStoreUtil
    {
+      private static readonly ConnectionStringSettings[] Configured = ConfigurationManager.ConnectionStrings.Cast<ConnectionStringSettings>().Where(settings => settings.ProviderName == "Npgsql").ToArray();
+
       /// <summary>Registers in the context one data store for each Npgsql connection string of the settings.</summary>
       public static void LoadDataStores( IGxContext context )
       {
-         foreach ( ConnectionStringSettings settings in ConfigurationManager.ConnectionStrings )
+         foreach ( ConnectionStringSettings settings in Configured )
          {
-            if ( settings.ProviderName == "Npgsql" )
-            {
-               context.AddDataStore(new GxDataStore(settings.Name, settings.ConnectionString));
-            }
+            context.AddDataStore(new GxDataStore(settings.Name, settings.ConnectionString));
          }
       }
    }

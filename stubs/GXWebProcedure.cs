@@ -135,14 +135,17 @@ namespace GeneXus.Encryption
    /// <summary>The keys of the session cookie, from the settings Crypto.EncryptionKey and Crypto.ServerKey.</summary>
    public static class Crypto
    {
+      private static readonly string EncryptionKey = ConfigurationManager.AppSettings["Crypto.EncryptionKey"];
+      private static readonly string ServerKey = ConfigurationManager.AppSettings["Crypto.ServerKey"];
+
       public static string GetEncryptionKey( )
       {
-         return ConfigurationManager.AppSettings["Crypto.EncryptionKey"];
+         return EncryptionKey;
       }
 
       public static string GetServerKey( )
       {
-         return ConfigurationManager.AppSettings["Crypto.ServerKey"];
+         return ServerKey;
       }
    }
 }
