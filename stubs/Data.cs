@@ -80,18 +80,14 @@ namespace GeneXus.Data.NTier
    /// <summary>A parameter of a cursor's statement, named as in the SQL (":name").</summary>
    public class ParDef
    {
-      public ParDef( string name, GXType type, int length, int decimals )
+      public ParDef( string name, GXType type )
       {
          Name = name;
          Type = type;
-         Length = length;
-         Decimals = decimals;
       }
 
       public string Name { get; }
       public GXType Type { get; }
-      public int Length { get; }
-      public int Decimals { get; }
    }
 
    /// <summary>A cursor: its statement (a dynamic one comes from the helper) and its parameters.</summary>

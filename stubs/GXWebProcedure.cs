@@ -14,7 +14,7 @@ namespace GeneXus.Procedure
 {
    public abstract class GXWebProcedure : IHttpHandler
    {
-      public IGxContext context;
+      protected IGxContext context;
       protected bool IsMain;
       private string[] positionalParameters;
       private int nextParameter;

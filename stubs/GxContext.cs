@@ -152,20 +152,15 @@ namespace GeneXus.Application
    }
 
    /// <summary>
-   /// Date conversion in one format both ways. Format 2 is dd/mm/yyyy; an empty date is
-   /// DateTime.MinValue and is written as "".
+   /// Date conversion both ways in the one format this program uses, code 2: dd/mm/yyyy. An empty
+   /// date is DateTime.MinValue and is written as "".
    /// </summary>
    public class LocalUtil
    {
-      private static string Pattern( int dateFormat, string separator )
-      {
-         return dateFormat == 2 ? "dd" + separator + "MM" + separator + "yyyy" : "MM" + separator + "dd" + separator + "yyyy";
-      }
-
       public DateTime CToD( string value, int dateFormat )
       {
          DateTime date;
-         if ( DateTime.TryParseExact((value ?? "").Trim(), Pattern(dateFormat, "/"), CultureInfo.InvariantCulture, DateTimeStyles.None, out date) )
+         if ( DateTime.TryParseExact((value ?? "").Trim(), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) )
          {
             return date;
          }
@@ -178,7 +173,7 @@ namespace GeneXus.Application
          {
             return "";
          }
-         return date.ToString(Pattern(dateFormat, separator), CultureInfo.InvariantCulture);
+         return date.ToString("dd" + separator + "MM" + separator + "yyyy", CultureInfo.InvariantCulture);
       }
    }
 }

@@ -3,7 +3,6 @@
 // members this program calls.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -103,7 +102,7 @@ namespace GeneXus.Utils
       /// <summary>Writes the error under the source name to the program's error output.</summary>
       public static void SaveToEventLog( string source, Exception e )
       {
-         Trace.TraceError("{0}: {1}", source, e);
+         Console.Error.WriteLine("{0}: {1}", source, e);
       }
    }
 

@@ -51,8 +51,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
       {
          return new CursorDef[] {
              new CursorDef("P00C12", "SELECT StateValue FROM UserState WHERE UserId = :UserId and StateKey = :StateKey", new ParDef[] {
-             new ParDef("UserId",GXType.VarChar,40,0) ,
-             new ParDef("StateKey",GXType.VarChar,100,0)
+             new ParDef("UserId",GXType.VarChar) ,
+             new ParDef("StateKey",GXType.VarChar)
              })
          };
       }
