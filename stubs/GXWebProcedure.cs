@@ -3,7 +3,6 @@
 // response wrapper, with only the members this program calls.
 using System;
 using System.Configuration;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
