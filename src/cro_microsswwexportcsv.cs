@@ -931,6 +931,8 @@ namespace GeneXus.Programs {
             // The line buffer is reset for each row; without this reset every row would carry all
             // earlier rows in front of it.
             AV15TextFileLine = "";
+            // The count of visible values written so far starts again too, so the row's first
+            // value gets no leading ';' and every later one gets exactly one.
             AV25VisibleColumnCount = 0;
             // Hook run before each row. If it sets returnInSub, the cursor is closed and the
             // export stops. Rows already written stay in the file, but PRINTFOOTER does not run,
